@@ -31,6 +31,9 @@ namespace WelmeRo
         private void e_ip_TextChanged(object sender, EventArgs e)
         {
             verif();
+            // The octet boxes still hold the last conversion, so Suivant waits for Convertir again.
+            suivant.Enabled = false;
+            suivant.BackColor = Color.Transparent;
             // Stored on every keystroke, before any validation, so the shared value can be partial
             // or invalid text.
             SharedNetworkInfo.ip = e_ip.Text;
@@ -51,8 +54,8 @@ namespace WelmeRo
                 convert.BackColor = Color.Transparent;
             }
             
-            // The octet boxes are filled only by convert_Click, so Suivant stays disabled until a
-            // successful conversion.
+            // The octet boxes are filled only by convert_Click, and e_ip_TextChanged disables Suivant
+            // again, so Suivant is enabled only by a successful conversion of the current address.
             if (octet_1.Text != "" && octet_2.Text != "" && octet_3.Text != "" && octet_4.Text != "")
             {
                 suivant.Enabled = true;

@@ -106,6 +106,8 @@ namespace WelmeRo.Tests
             Find<Button>(form, "convert").PerformClick();
             Assert.Equal(new[] { "11000000", "10101000", "00000001", "01001101" }, Octets(form));
             Assert.True(Find<Button>(form, "suivant").Enabled);
+            Find<TextBox>(form, "e_ip").Text = "192.168.1.7";
+            Assert.False(Find<Button>(form, "suivant").Enabled);
             form.Close();
         }
 
