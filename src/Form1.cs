@@ -172,6 +172,7 @@ namespace WelmeRo
             // The form is hidden while Form2 is shown modally and reappears once Form2 closes.
             this.Hide();
             f2.ShowDialog();
+            f2.Dispose();
             this.Show();
         }
     }
