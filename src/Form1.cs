@@ -103,11 +103,8 @@ namespace WelmeRo
         {
             string ip = e_ip.Text;
             string[] decoupe = ip.Split('.');
-            int valeur = 0;
-            Int16 valeur_int = Convert.ToInt16(decoupe[0]);
-            Int16 type = 2;
-            valeur = valeur_int;
-            string resultat = Convert.ToString(valeur, type).PadLeft(8, '0');
+            int valeur = Convert.ToInt16(decoupe[0]);
+            string resultat = Convert.ToString(valeur, 2).PadLeft(8, '0');
             octet_1.Text = resultat;
         }
         private void convert_Click(object sender, EventArgs e)
@@ -128,11 +125,8 @@ namespace WelmeRo
         {
             string ip = e_ip.Text;
             string[] decoupe = ip.Split('.');
-            int valeur = 0;
-            Int16 valeur_int = Convert.ToInt16(decoupe[1]);
-            Int16 type = 2;
-            valeur = valeur_int;
-            string resultat = Convert.ToString(valeur, type).PadLeft(8, '0');
+            int valeur = Convert.ToInt16(decoupe[1]);
+            string resultat = Convert.ToString(valeur, 2).PadLeft(8, '0');
             octet_2.Text = resultat;
         }
 
@@ -140,11 +134,8 @@ namespace WelmeRo
         {
             string ip = e_ip.Text;
             string[] decoupe = ip.Split('.');
-            int valeur = 0;
-            Int16 valeur_int = Convert.ToInt16(decoupe[2]);
-            Int16 type = 2;
-            valeur = valeur_int;
-            string resultat = Convert.ToString(valeur, type).PadLeft(8, '0');
+            int valeur = Convert.ToInt16(decoupe[2]);
+            string resultat = Convert.ToString(valeur, 2).PadLeft(8, '0');
             octet_3.Text = resultat;
         }
 
@@ -152,11 +143,8 @@ namespace WelmeRo
         {
             string ip = e_ip.Text;
             string[] decoupe = ip.Split('.');
-            int valeur = 0;
-            Int16 valeur_int = Convert.ToInt16(decoupe[3]);
-            Int16 type = 2;
-            valeur = valeur_int;
-            string resultat = Convert.ToString(valeur, type).PadLeft(8, '0');
+            int valeur = Convert.ToInt16(decoupe[3]);
+            string resultat = Convert.ToString(valeur, 2).PadLeft(8, '0');
             octet_4.Text = resultat;
         }
 
